@@ -1,0 +1,740 @@
+using System;
+using LuaInterface;
+using UnityEngine.Events;
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class DelegateFactory
+{
+
+    /// <summary>
+    /// Each factory here follows the same three-way rule. A null func gives a do-nothing delegate
+    /// of the right signature, so engine code can invoke it without a null check. A false flag
+    /// binds Call, which calls the script function alone. A true flag binds CallWithSelf, which
+    /// also passes the self table, so only use it when self is the table the script method expects.
+    /// </summary>
+    public UnityAction UnityEngine_Events_UnityAction(LuaFunction func, LuaTable self, bool flag)
+    {
+        // Returning a fresh empty delegate instead of null keeps engine-side += and invoke paths
+        // working when a script passes nil.
+        if (func == null)
+        {
+            UnityAction ev = delegate() { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            // A new target object is made on every call. Two delegates built from the same script
+            // function are therefore not equal in C#, and removing a handler with -= only works
+            // with the exact instance that was added.
+            UnityEngine_Events_UnityAction_Event target = new UnityEngine_Events_UnityAction_Event(func);
+            UnityAction ev = target.Call;
+            // The target records the MethodInfo of the delegate it is bound to. This is set after
+            // the delegate exists because ev.Method is only known once Call or CallWithSelf has
+            // been bound.
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            // Here self is stored alongside func. Self is not checked for null on this path, so a
+            // true flag with a nil self still builds a CallWithSelf delegate.
+            UnityEngine_Events_UnityAction_Event target = new UnityEngine_Events_UnityAction_Event(func, self);
+            UnityAction ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    /// <summary>
+    /// Returns whether the Lua value at stack index pos can be used as this delegate type. It only
+    /// checks the value and does not convert it.
+    /// </summary>
+    private bool Check_UnityEngine_Events_UnityAction(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(UnityAction), L, pos);
+    }
+
+    /// <summary>
+    /// Pushes the delegate onto the Lua stack at L so a script can receive it. The stack grows by
+    /// one value.
+    /// </summary>
+    private void Push_UnityEngine_Events_UnityAction(IntPtr L, UnityAction o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Same factory pattern for Action&lt;AsyncOperation&gt;. The no-op fallback ignores the
+    /// operation it is given.
+    /// </summary>
+    public Action<AsyncOperation> System_Action_UnityEngine_AsyncOperation(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Action<AsyncOperation> ev = delegate(AsyncOperation param0) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            System_Action_UnityEngine_AsyncOperation_Event target = new System_Action_UnityEngine_AsyncOperation_Event(func);
+            Action<AsyncOperation> ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            System_Action_UnityEngine_AsyncOperation_Event target = new System_Action_UnityEngine_AsyncOperation_Event(func, self);
+            Action<AsyncOperation> ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_System_Action_UnityEngine_AsyncOperation(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Action<AsyncOperation>), L, pos);
+    }
+
+    private void Push_System_Action_UnityEngine_AsyncOperation(IntPtr L, Action<AsyncOperation> o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a rebuild callback that does nothing, so font texture rebuild notifications
+    /// are silently dropped.
+    /// </summary>
+    public Font.FontTextureRebuildCallback UnityEngine_Font_FontTextureRebuildCallback(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Font.FontTextureRebuildCallback ev = delegate() { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            UnityEngine_Font_FontTextureRebuildCallback_Event target = new UnityEngine_Font_FontTextureRebuildCallback_Event(func);
+            Font.FontTextureRebuildCallback ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            UnityEngine_Font_FontTextureRebuildCallback_Event target = new UnityEngine_Font_FontTextureRebuildCallback_Event(func, self);
+            Font.FontTextureRebuildCallback ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_UnityEngine_Font_FontTextureRebuildCallback(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Font.FontTextureRebuildCallback), L, pos);
+    }
+
+    private void Push_UnityEngine_Font_FontTextureRebuildCallback(IntPtr L, Font.FontTextureRebuildCallback o)
+    {
+        ToLua.Push(L, o);
+    }
+    public Action<Font> System_Action_UnityEngine_Font(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Action<Font> ev = delegate(Font param0) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            System_Action_UnityEngine_Font_Event target = new System_Action_UnityEngine_Font_Event(func);
+            Action<Font> ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            System_Action_UnityEngine_Font_Event target = new System_Action_UnityEngine_Font_Event(func, self);
+            Action<Font> ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_System_Action_UnityEngine_Font(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Action<Font>), L, pos);
+    }
+
+    private void Push_System_Action_UnityEngine_Font(IntPtr L, Action<Font> o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// The Callback type is used as it is declared elsewhere. This factory only wraps it with the
+    /// shared pattern.
+    /// </summary>
+    public Callback Callback(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Callback ev = delegate() { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            Callback_Event target = new Callback_Event(func);
+            Callback ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            Callback_Event target = new Callback_Event(func, self);
+            Callback ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_Callback(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Callback), L, pos);
+    }
+
+    private void Push_Callback(IntPtr L, Callback o)
+    {
+        ToLua.Push(L, o);
+    }
+    public Action System_Action(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Action ev = delegate() { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            System_Action_Event target = new System_Action_Event(func);
+            Action ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            System_Action_Event target = new System_Action_Event(func, self);
+            Action ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_System_Action(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Action), L, pos);
+    }
+
+    private void Push_System_Action(IntPtr L, Action o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a handler that ignores the GameObject it is given.
+    /// </summary>
+    public EventTriggerListener.VoidDelegate EventTriggerListener_VoidDelegate(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            EventTriggerListener.VoidDelegate ev = delegate(GameObject param0) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            EventTriggerListener_VoidDelegate_Event target = new EventTriggerListener_VoidDelegate_Event(func);
+            EventTriggerListener.VoidDelegate ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            EventTriggerListener_VoidDelegate_Event target = new EventTriggerListener_VoidDelegate_Event(func, self);
+            EventTriggerListener.VoidDelegate ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_EventTriggerListener_VoidDelegate(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(EventTriggerListener.VoidDelegate), L, pos);
+    }
+
+    private void Push_EventTriggerListener_VoidDelegate(IntPtr L, EventTriggerListener.VoidDelegate o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a handler that ignores both the GameObject and the Vector2 it is given.
+    /// </summary>
+    public EventTriggerListener.VectorDelegate EventTriggerListener_VectorDelegate(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            EventTriggerListener.VectorDelegate ev = delegate(GameObject param0, Vector2 param1) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            EventTriggerListener_VectorDelegate_Event target = new EventTriggerListener_VectorDelegate_Event(func);
+            EventTriggerListener.VectorDelegate ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            EventTriggerListener_VectorDelegate_Event target = new EventTriggerListener_VectorDelegate_Event(func, self);
+            EventTriggerListener.VectorDelegate ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_EventTriggerListener_VectorDelegate(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(EventTriggerListener.VectorDelegate), L, pos);
+    }
+
+    private void Push_EventTriggerListener_VectorDelegate(IntPtr L, EventTriggerListener.VectorDelegate o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a handler that discards the bool it is given.
+    /// </summary>
+    public Callback<bool> Callback_bool(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Callback<bool> ev = delegate(bool param0) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            Callback_bool_Event target = new Callback_bool_Event(func);
+            Callback<bool> ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            Callback_bool_Event target = new Callback_bool_Event(func, self);
+            Callback<bool> ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_Callback_bool(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Callback<bool>), L, pos);
+    }
+
+    private void Push_Callback_bool(IntPtr L, Callback<bool> o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a handler that drops the NotiData it is given.
+    /// </summary>
+    public Action<NotiData> System_Action_NotiData(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Action<NotiData> ev = delegate(NotiData param0) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            System_Action_NotiData_Event target = new System_Action_NotiData_Event(func);
+            Action<NotiData> ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            System_Action_NotiData_Event target = new System_Action_NotiData_Event(func, self);
+            Action<NotiData> ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_System_Action_NotiData(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Action<NotiData>), L, pos);
+    }
+
+    private void Push_System_Action_NotiData(IntPtr L, Action<NotiData> o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// The array parameter is passed through as-is. The no-op fallback neither reads nor keeps it.
+    /// </summary>
+    public Action<UnityEngine.Object[]> System_Action_UnityEngine_Objects(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Action<UnityEngine.Object[]> ev = delegate(UnityEngine.Object[] param0) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            System_Action_UnityEngine_Objects_Event target = new System_Action_UnityEngine_Objects_Event(func);
+            Action<UnityEngine.Object[]> ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            System_Action_UnityEngine_Objects_Event target = new System_Action_UnityEngine_Objects_Event(func, self);
+            Action<UnityEngine.Object[]> ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_System_Action_UnityEngine_Objects(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Action<UnityEngine.Object[]>), L, pos);
+    }
+
+    private void Push_System_Action_UnityEngine_Objects(IntPtr L, Action<UnityEngine.Object[]> o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a handler that ignores the Gesture it is given.
+    /// </summary>
+    public Gesture.EventHandler Gesture_EventHandler(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Gesture.EventHandler ev = delegate(Gesture param0) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            Gesture_EventHandler_Event target = new Gesture_EventHandler_Event(func);
+            Gesture.EventHandler ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            Gesture_EventHandler_Event target = new Gesture_EventHandler_Event(func, self);
+            Gesture.EventHandler ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_Gesture_EventHandler(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Gesture.EventHandler), L, pos);
+    }
+
+    private void Push_Gesture_EventHandler(IntPtr L, Gesture.EventHandler o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null function here yields a validator that returns '\0', and Unity's InputField drops a
+    /// character when the validator returns '\0'. So passing no script function rejects every typed
+    /// character rather than letting input through, unlike the no-op fallbacks elsewhere in this
+    /// class.
+    /// </summary>
+    public InputField.OnValidateInput UnityEngine_UI_InputField_OnValidateInput(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            // Kept as '\0' on purpose. Returning param2 instead would change a null validator from
+            // blocking all input to accepting all input.
+            InputField.OnValidateInput ev = delegate(string param0, int param1, char param2) { return '\0'; };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            UnityEngine_UI_InputField_OnValidateInput_Event target = new UnityEngine_UI_InputField_OnValidateInput_Event(func);
+            InputField.OnValidateInput ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            UnityEngine_UI_InputField_OnValidateInput_Event target = new UnityEngine_UI_InputField_OnValidateInput_Event(func, self);
+            InputField.OnValidateInput ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_UnityEngine_UI_InputField_OnValidateInput(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(InputField.OnValidateInput), L, pos);
+    }
+
+    private void Push_UnityEngine_UI_InputField_OnValidateInput(IntPtr L, InputField.OnValidateInput o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a callback that does nothing before canvases render.
+    /// </summary>
+    public Canvas.WillRenderCanvases UnityEngine_Canvas_WillRenderCanvases(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Canvas.WillRenderCanvases ev = delegate() { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            UnityEngine_Canvas_WillRenderCanvases_Event target = new UnityEngine_Canvas_WillRenderCanvases_Event(func);
+            Canvas.WillRenderCanvases ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            UnityEngine_Canvas_WillRenderCanvases_Event target = new UnityEngine_Canvas_WillRenderCanvases_Event(func, self);
+            Canvas.WillRenderCanvases ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_UnityEngine_Canvas_WillRenderCanvases(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Canvas.WillRenderCanvases), L, pos);
+    }
+
+    private void Push_UnityEngine_Canvas_WillRenderCanvases(IntPtr L, Canvas.WillRenderCanvases o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a handler that ignores the clicked href string.
+    /// </summary>
+    public EmojiText.VoidOnHrefClick EmojiText_VoidOnHrefClick(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            EmojiText.VoidOnHrefClick ev = delegate(string param0) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            EmojiText_VoidOnHrefClick_Event target = new EmojiText_VoidOnHrefClick_Event(func);
+            EmojiText.VoidOnHrefClick ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            EmojiText_VoidOnHrefClick_Event target = new EmojiText_VoidOnHrefClick_Event(func, self);
+            EmojiText.VoidOnHrefClick ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_EmojiText_VoidOnHrefClick(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(EmojiText.VoidOnHrefClick), L, pos);
+    }
+
+    private void Push_EmojiText_VoidOnHrefClick(IntPtr L, EmojiText.VoidOnHrefClick o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// The no-op fallback for the ShareSDK handler drops every argument, including the response
+    /// Hashtable. A share result with no script function attached is therefore lost, not queued.
+    /// </summary>
+    public cn.sharesdk.unity3d.ShareSDK.EventHandler cn_sharesdk_unity3d_ShareSDK_EventHandler(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            cn.sharesdk.unity3d.ShareSDK.EventHandler ev = delegate(int param0, cn.sharesdk.unity3d.ResponseState param1, cn.sharesdk.unity3d.PlatformType param2, System.Collections.Hashtable param3) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            cn_sharesdk_unity3d_ShareSDK_EventHandler_Event target = new cn_sharesdk_unity3d_ShareSDK_EventHandler_Event(func);
+            cn.sharesdk.unity3d.ShareSDK.EventHandler ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            cn_sharesdk_unity3d_ShareSDK_EventHandler_Event target = new cn_sharesdk_unity3d_ShareSDK_EventHandler_Event(func, self);
+            cn.sharesdk.unity3d.ShareSDK.EventHandler ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_cn_sharesdk_unity3d_ShareSDK_EventHandler(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(cn.sharesdk.unity3d.ShareSDK.EventHandler), L, pos);
+    }
+
+    private void Push_cn_sharesdk_unity3d_ShareSDK_EventHandler(IntPtr L, cn.sharesdk.unity3d.ShareSDK.EventHandler o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// With a null func, low-memory warnings reach this no-op and nothing is freed in response.
+    /// </summary>
+    public Application.LowMemoryCallback UnityEngine_Application_LowMemoryCallback(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Application.LowMemoryCallback ev = delegate() { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            UnityEngine_Application_LowMemoryCallback_Event target = new UnityEngine_Application_LowMemoryCallback_Event(func);
+            Application.LowMemoryCallback ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            UnityEngine_Application_LowMemoryCallback_Event target = new UnityEngine_Application_LowMemoryCallback_Event(func, self);
+            Application.LowMemoryCallback ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_UnityEngine_Application_LowMemoryCallback(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Application.LowMemoryCallback), L, pos);
+    }
+
+    private void Push_UnityEngine_Application_LowMemoryCallback(IntPtr L, Application.LowMemoryCallback o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a callback that ignores all three arguments, including the bool in the
+    /// middle.
+    /// </summary>
+    public Application.AdvertisingIdentifierCallback UnityEngine_Application_AdvertisingIdentifierCallback(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Application.AdvertisingIdentifierCallback ev = delegate(string param0, bool param1, string param2) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            UnityEngine_Application_AdvertisingIdentifierCallback_Event target = new UnityEngine_Application_AdvertisingIdentifierCallback_Event(func);
+            Application.AdvertisingIdentifierCallback ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            UnityEngine_Application_AdvertisingIdentifierCallback_Event target = new UnityEngine_Application_AdvertisingIdentifierCallback_Event(func, self);
+            Application.AdvertisingIdentifierCallback ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_UnityEngine_Application_AdvertisingIdentifierCallback(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Application.AdvertisingIdentifierCallback), L, pos);
+    }
+
+    private void Push_UnityEngine_Application_AdvertisingIdentifierCallback(IntPtr L, Application.AdvertisingIdentifierCallback o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// Null func gives a log handler that discards both strings and the LogType.
+    /// </summary>
+    public Application.LogCallback UnityEngine_Application_LogCallback(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            Application.LogCallback ev = delegate(string param0, string param1, UnityEngine.LogType param2) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            UnityEngine_Application_LogCallback_Event target = new UnityEngine_Application_LogCallback_Event(func);
+            Application.LogCallback ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            UnityEngine_Application_LogCallback_Event target = new UnityEngine_Application_LogCallback_Event(func, self);
+            Application.LogCallback ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    private bool Check_UnityEngine_Application_LogCallback(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(Application.LogCallback), L, pos);
+    }
+
+    private void Push_UnityEngine_Application_LogCallback(IntPtr L, Application.LogCallback o)
+    {
+        ToLua.Push(L, o);
+    }
+    /// <summary>
+    /// The no-op fallback ignores the int and string arguments, so a room-entry result without a
+    /// script function goes unseen by scripts.
+    /// </summary>
+    public TencentMobileGaming.QAVEnterRoomComplete TencentMobileGaming_QAVEnterRoomComplete(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            TencentMobileGaming.QAVEnterRoomComplete ev = delegate(int param0, string param1) { };
+            return ev;
+        }
+
+        if (!flag)
+        {
+            TencentMobileGaming_QAVEnterRoomComplete_Event target = new TencentMobileGaming_QAVEnterRoomComplete_Event(func);
+            TencentMobileGaming.QAVEnterRoomComplete ev = target.Call;
+            target.method = ev.Method;
+            return ev;
+        }
+        else
+        {
+            TencentMobileGaming_QAVEnterRoomComplete_Event target = new TencentMobileGaming_QAVEnterRoomComplete_Event(func, self);
+            TencentMobileGaming.QAVEnterRoomComplete ev = target.CallWithSelf;
+            target.method = ev.Method;
+            return ev;
+        }
+    }
+    /// <summary>
+    /// Check and push for this type match the type named in the factory above. Changing one of the
+    /// three without the others breaks the round trip between Lua and C#.
+    /// </summary>
+    private bool Check_TencentMobileGaming_QAVEnterRoomComplete(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(TencentMobileGaming.QAVEnterRoomComplete), L, pos);
+    }
+
+    private void Push_TencentMobileGaming_QAVEnterRoomComplete(IntPtr L, TencentMobileGaming.QAVEnterRoomComplete o)
+    {
+        ToLua.Push(L, o);
+    }
+}
