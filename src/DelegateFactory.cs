@@ -1,6 +1,8 @@
 using DG.Tweening;
 using DG.Tweening.Core;
+using LuaInterface;
 using System;
+using System.Collections.Generic;
 using TencentMobileGaming;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -8,6 +10,12 @@ using UnityEngine.UI;
 
 public partial class DelegateFactory
 {
+	public delegate Delegate DelegateCreate(LuaFunction func, LuaTable self, bool flag);
+
+	public static Dictionary<Type, DelegateCreate> dict = new Dictionary<Type, DelegateCreate>();
+
+	static DelegateFactory factory = new DelegateFactory();
+
 	/// <summary>
 	/// Init only forwards to Register, so the callback types are registered at start-up through
 	/// this single entry point.

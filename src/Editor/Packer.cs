@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using LuaFramework;
+using LitJson;
+
+public static class Packer {
+    public static string Pack(string appDir, string luaDir, string settingsJson, IDictionary<string, IDictionary<string, byte[]>> bundles = null, IDictionary<string, string[]> dependencies = null) {
+        string version = JSONNode.Parse(settingsJson)["ServerConfig"]["ResUpdateVersion"].Value;
+
+        Dictionary<string, byte[]> luaFiles = new Dictionary<string, byte[]>();
+        foreach (string path in Directory.GetFiles(luaDir, "*.lua")) {
+            luaFiles[Path.GetFileName(path)] = File.ReadAllBytes(path);
+        }
+        Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
+        files["lua/lua.unity3d"] = Zip(luaFiles);
+        files["lua/lua.unity3d.manifest"] = Encoding.UTF8.GetBytes("Assets:\n" + string.Concat(luaFiles.Keys.OrderBy(k => k, StringComparer.Ordinal).Select(k => "- " + k + "\n")));
+        if (bundles != null) {
+            foreach (var bundle in bundles) {
+                files[bundle.Key] = Zip(bundle.Value);
+            }
+        }
+        StringBuilder manifest = new StringBuilder();
+        foreach (string name in files.Keys.Where(k => !k.EndsWith(".manifest"))) {
+            string[] deps;
+            if (dependencies == null || !dependencies.TryGetValue(name, out deps))
+                deps = new string[0];
+            manifest.Append(name + ":" + string.Concat(deps.Select(d => " " + d)) + "\n");
+        }
+        files["StreamingAssets"] = Zip(new Dictionary<string, byte[]> { { "AssetBundleManifest", Encoding.UTF8.GetBytes(manifest.ToString()) } });
+
+        StringBuilder filesText = new StringBuilder();
+        foreach (var file in files) {
+            string md5 = Convert.ToHexString(MD5.HashData(file.Value)).ToLowerInvariant();
+            filesText.Append(file.Key + "|" + md5 + "|" + file.Value.Length + "|" + md5 + "\n");
+        }
+
+        string contentDir = Path.Combine(appDir, "StreamingAssets");
+        string serverDir = Path.Combine(appDir, "Server", version);
+        Directory.CreateDirectory(contentDir);
+        File.WriteAllText(Path.Combine(contentDir, "settings.json"), settingsJson);
+        foreach (string dir in new string[] { contentDir, serverDir }) {
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "files.txt"), filesText.ToString());
+            File.WriteAllText(Path.Combine(dir, "VersionCode.txt"), version);
+        }
+        foreach (var file in files) {
+            byte[] data = (byte[])file.Value.Clone();
+            for (int i = 0; i < data.Length; i++) {
+                data[i] = (byte)(data[i] ^ AppConst.XORKey[i % AppConst.XORKey.Length]);
+            }
+            File.WriteAllBytes(Path.Combine(contentDir, Util.md5(file.Key + AppConst.XORKey)), data);
+            string serverFile = Path.Combine(serverDir, file.Key);
+            Directory.CreateDirectory(Path.GetDirectoryName(serverFile));
+            File.WriteAllBytes(serverFile, file.Value);
+        }
+        return version;
+    }
+
+    static byte[] Zip(IDictionary<string, byte[]> assets) {
+        MemoryStream stream = new MemoryStream();
+        using (ZipArchive zip = new ZipArchive(stream, ZipArchiveMode.Create, true)) {
+            foreach (string name in assets.Keys.OrderBy(k => k, StringComparer.Ordinal)) {
+                ZipArchiveEntry entry = zip.CreateEntry(name);
+                entry.LastWriteTime = new DateTimeOffset(2000, 1, 1, 0, 0, 0, TimeSpan.Zero);
+                using (Stream s = entry.Open()) {
+                    s.Write(assets[name], 0, assets[name].Length);
+                }
+            }
+        }
+        return stream.ToArray();
+    }
+}

@@ -1,0 +1,3 @@
+public class EmojiText {
+    public delegate void VoidOnHrefClick(string hrefName);
+}

@@ -1,0 +1,3 @@
+public class Gesture {
+    public delegate void EventHandler(Gesture gesture);
+}

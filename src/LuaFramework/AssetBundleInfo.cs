@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace LuaFramework {
+    public class AssetBundleInfo {
+        public AssetBundle m_AssetBundle;
+        public int m_ReferencedCount;
+
+        public AssetBundleInfo(AssetBundle assetBundle) {
+            m_AssetBundle = assetBundle;
+            m_ReferencedCount = 0;
+        }
+    }
+}

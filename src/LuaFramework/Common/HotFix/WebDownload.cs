@@ -1,0 +1,6 @@
+using System.Net;
+
+namespace LuaFramework.Common.HotFix {
+    public class WebDownload : WebClient {
+    }
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public abstract class Manager : MonoBehaviour {
+    public abstract void LaunchInitialize();
+}
