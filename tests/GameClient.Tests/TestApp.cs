@@ -69,7 +69,7 @@ public static class TestApp {
 
 // Serves a folder over HTTP on 127.0.0.1, as the update server does.
 public sealed class FileServer : IDisposable {
-    readonly HttpListener listener = new HttpListener();
+    readonly HttpListener listener;
     readonly string root;
     public readonly string Url;
     public readonly List<string> Requests = new List<string>();
@@ -78,7 +78,7 @@ public sealed class FileServer : IDisposable {
         this.root = root;
         for (int port = 18000 + Environment.ProcessId % 1000; ; port++) {
             Url = "http://127.0.0.1:" + port + "/";
-            listener.Prefixes.Clear();
+            listener = new HttpListener();
             listener.Prefixes.Add(Url);
             try {
                 listener.Start();
