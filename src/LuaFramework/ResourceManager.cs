@@ -415,8 +415,9 @@ namespace LuaFramework
             }
 
             // The manifest bundle skips the dependency lookup because m_AssetBundleManifest is
-            // still unset while it loads.
-            if (type != typeof(AssetBundleManifest))
+            // still unset while it loads; the app-content fallback skips it as the data-path pass
+            // has already counted the dependencies.
+            if (type != typeof(AssetBundleManifest) && isDataPath)
             {
                 // Direct dependencies only; deeper ones are reached because each nested load looks
                 // up its own.
