@@ -52,7 +52,14 @@ namespace LuaInterface
                     DelegateFactory.DelegateCreate create;
                     if (DelegateFactory.dict == null || !DelegateFactory.dict.TryGetValue(ev.type, out create))
                         throw new LuaException("delegate type " + ev.type.FullName + " is not registered in DelegateFactory");
-                    d = create(f, null, false);
+                    // One delegate per event type and Lua function, so `- f` removes what `+ f` added.
+                    var key = (ev.type, KeraLua.Lua.FromIntPtr(L).ToPointer(pos));
+                    if (f.state.eventDelegates.TryGetValue(key, out d))
+                        f.Dispose();
+                    else
+                        f.state.eventDelegates[key] = d = create(f, null, false);
+                    if (op == EventOp.Sub)
+                        f.state.eventDelegates.Remove(key);
                 }
                 else if (arg is Delegate cs && ev.type.IsInstanceOfType(cs))
                 {

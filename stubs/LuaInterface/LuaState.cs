@@ -13,6 +13,8 @@ namespace LuaInterface
         internal readonly List<object> objects = new List<object>();
         internal readonly Stack<int> freeHandles = new Stack<int>();
         internal readonly Dictionary<object, int> handles = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
+        // Delegates made from Lua functions for events (EventObject), by event type and function.
+        internal readonly Dictionary<(Type, IntPtr), Delegate> eventDelegates = new Dictionary<(Type, IntPtr), Delegate>();
 
         int classRef = LuaRuntime.NoRef;
         Type classBase;
