@@ -7,7 +7,6 @@ namespace TencentMobileGaming
 	{
 		public const int OK = 0;
 		public const int ERR_FAILED = 1;
-		public const int ERR_INVALID_ARGUMENT = 1004;
 		// Level reported while the mic or speaker is on.
 		public const int ActiveLevel = 50;
 
@@ -55,7 +54,7 @@ namespace TencentMobileGaming
 		public override int EnableLoopBack(bool enable) { LoopBack = enable; return OK; }
 
 		public override int AddAudioBlackList(string openId) { BlackList.Add(openId); return OK; }
-		public override int RemoveAudioBlackList(string openId) { return BlackList.Remove(openId) ? OK : ERR_INVALID_ARGUMENT; }
+		public override int RemoveAudioBlackList(string openId) { return BlackList.Remove(openId) ? OK : ERR_FAILED; }
 
 		public override int InitSpatializer() { spatializerInited = true; return OK; }
 
