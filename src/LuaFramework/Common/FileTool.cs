@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
 
 namespace LuaFramework.Common {
     public static class FileTool {
@@ -55,16 +56,7 @@ namespace LuaFramework.Common {
         }
 
         public static bool WriteAllText(string path, string text) {
-            try {
-                string dir = Path.GetDirectoryName(path);
-                if (!string.IsNullOrEmpty(dir)) {
-                    Directory.CreateDirectory(dir);
-                }
-                File.WriteAllText(path, text);
-                return true;
-            } catch (Exception) {
-                return false;
-            }
+            return writeBytesToFile(path, Encoding.UTF8.GetBytes(text), true);
         }
 
         public static long getFileSize(string path) {
