@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
 using System.Net;
+using LuaFramework.Common;
 
 namespace LuaFramework {
     public class ThreadEvent {
@@ -52,9 +52,7 @@ namespace LuaFramework {
                 lock (sync) {
                     done = true;
                 }
-                FileInfo info = new FileInfo(file);
-                long received = info.Exists ? info.Length : 0;
-                Post(ev.callBackFunc, new NotiData("UpdateProgress", new object[] { file, received }));
+                Post(ev.callBackFunc, new NotiData("UpdateProgress", new object[] { file, FileTool.getFileSize(file) }));
                 Post(ev.callBackFunc, new NotiData("UpdateDownload", new object[] { file, e }));
                 client.Dispose();
             };
