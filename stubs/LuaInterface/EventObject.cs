@@ -67,7 +67,7 @@ namespace LuaInterface
                 }
                 else
                 {
-                    throw new LuaException("bad argument #" + pos + " (function expected, got " + LuaRuntime.TypeName(L, pos) + ")");
+                    throw ToLua.ArgError(L, pos, "function");
                 }
                 ev.func = d;
                 ev.op = op;
