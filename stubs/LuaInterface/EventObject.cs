@@ -50,7 +50,7 @@ namespace LuaInterface
                 if (arg is LuaFunction f)
                 {
                     DelegateFactory.DelegateCreate create;
-                    if (DelegateFactory.dict == null || !DelegateFactory.dict.TryGetValue(ev.type, out create))
+                    if (!DelegateFactory.dict.TryGetValue(ev.type, out create))
                         throw new LuaException("delegate type " + ev.type.FullName + " is not registered in DelegateFactory");
                     // One delegate per event type and Lua function, so `- f` removes what `+ f` added.
                     var key = (ev.type, KeraLua.Lua.FromIntPtr(L).ToPointer(pos));
