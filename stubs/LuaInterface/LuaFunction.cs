@@ -11,10 +11,6 @@ namespace LuaInterface
         public LuaException(string message) : base(message)
         {
         }
-
-        public LuaException(string message, Exception inner) : base(message, inner)
-        {
-        }
     }
 
     public class LuaFunction : IDisposable
