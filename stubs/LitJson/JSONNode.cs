@@ -1,12 +1,10 @@
 // Stand-in for the JSON library's JSONNode (SimpleJSON-style API): a node over System.Text.Json.Nodes.
 using System.Globalization;
-using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 
 namespace LitJson {
     public class JSONNode {
-        private static readonly JsonSerializerOptions textOptions = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
         private readonly JsonNode node;
 
         private JSONNode(JsonNode node) {
@@ -78,10 +76,6 @@ namespace LitJson {
                 double number;
                 return double.TryParse(Value, NumberStyles.Float, CultureInfo.InvariantCulture, out number) && number != 0;
             }
-        }
-
-        public override string ToString() {
-            return node.ToJsonString(textOptions);
         }
     }
 }
