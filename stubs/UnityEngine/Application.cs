@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine: Application, SystemInfo and PlayerPrefs for the app folder the player runs.
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
@@ -59,13 +58,9 @@ namespace UnityEngine
         public static int systemMemorySize { get { return (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024)); } }
     }
 
-    // Kept in memory for the process.
+    // Nothing here sets a preference, so every key reads as its default.
     public static class PlayerPrefs
     {
-        static readonly Dictionary<string, int> ints = new Dictionary<string, int>();
-
-        public static bool HasKey(string key) { return ints.ContainsKey(key); }
-        public static int GetInt(string key, int defaultValue) { int value; return ints.TryGetValue(key, out value) ? value : defaultValue; }
-        public static void SetInt(string key, int value) { ints[key] = value; }
+        public static int GetInt(string key, int defaultValue) { return defaultValue; }
     }
 }
