@@ -13,22 +13,40 @@ namespace LuaInterface
         }
     }
 
-    public class LuaFunction : IDisposable
+    // A Lua value kept in the registry of its state.
+    public abstract class LuaBaseRef : IDisposable
     {
-        public string name;
         internal LuaState state;
         internal int reference;
 
-        internal LuaFunction(LuaState state, int reference)
+        internal LuaBaseRef(LuaState state, int reference)
         {
             this.state = state;
             this.reference = reference;
         }
 
+        internal bool Disposed { get { return reference == LuaRuntime.NoRef || state.lua == null; } }
+
+        public void Dispose()
+        {
+            if (!Disposed)
+                state.lua.Unref(LuaRegistry.Index, reference);
+            reference = LuaRuntime.NoRef;
+        }
+    }
+
+    public class LuaFunction : LuaBaseRef
+    {
+        public string name;
+
+        internal LuaFunction(LuaState state, int reference) : base(state, reference)
+        {
+        }
+
         // Calls in protected mode; a Lua error becomes a LuaException with the Lua message.
         public object[] Call(params object[] args)
         {
-            if (reference == LuaRuntime.NoRef || state.lua == null)
+            if (Disposed)
                 throw new LuaException("call of a disposed Lua function" + (name != null ? " " + name : ""));
             KLua l = state.lua;
             int top = l.GetTop();
@@ -70,24 +88,12 @@ namespace LuaInterface
             }
             return (R)r;
         }
-
-        public void Dispose()
-        {
-            if (reference != LuaRuntime.NoRef && state.lua != null)
-                state.lua.Unref(LuaRegistry.Index, reference);
-            reference = LuaRuntime.NoRef;
-        }
     }
 
-    public class LuaTable : IDisposable
+    public class LuaTable : LuaBaseRef
     {
-        internal LuaState state;
-        internal int reference;
-
-        internal LuaTable(LuaState state, int reference)
+        internal LuaTable(LuaState state, int reference) : base(state, reference)
         {
-            this.state = state;
-            this.reference = reference;
         }
 
         public object this[string key]
@@ -124,7 +130,7 @@ namespace LuaInterface
         // Pushes the helper, the table and the key.
         KLua Begin(string helper, string key)
         {
-            if (reference == LuaRuntime.NoRef || state.lua == null)
+            if (Disposed)
                 throw new LuaException("use of a disposed Lua table");
             KLua l = state.lua;
             l.CheckStack(4);
@@ -132,13 +138,6 @@ namespace LuaInterface
             l.RawGetInteger(LuaRegistry.Index, reference);
             LuaRuntime.PushString(l, key);
             return l;
-        }
-
-        public void Dispose()
-        {
-            if (reference != LuaRuntime.NoRef && state.lua != null)
-                state.lua.Unref(LuaRegistry.Index, reference);
-            reference = LuaRuntime.NoRef;
         }
     }
 

@@ -473,11 +473,8 @@ return newclass, addfunc, setbases, getpath, setpath, get, set
                 case bool b:
                     l.PushBoolean(b);
                     return;
-                case LuaFunction f:
-                    PushRef(l, f.state, f.reference);
-                    return;
-                case LuaTable t:
-                    PushRef(l, t.state, t.reference);
+                case LuaBaseRef r:
+                    PushRef(l, r);
                     return;
                 case Enum _:
                     PushObject(l, o);
@@ -506,7 +503,7 @@ return newclass, addfunc, setbases, getpath, setpath, get, set
                     l.PushNumber(Convert.ToDouble(o));
                     return;
                 case Delegate d when d.Target is LuaDelegate ld && ld.func != null:
-                    PushRef(l, ld.func.state, ld.func.reference);
+                    PushRef(l, ld.func);
                     return;
                 default:
                     PushObject(l, o);
@@ -514,12 +511,12 @@ return newclass, addfunc, setbases, getpath, setpath, get, set
             }
         }
 
-        static void PushRef(KLua l, LuaState owner, int reference)
+        static void PushRef(KLua l, LuaBaseRef r)
         {
-            if (reference == NoRef || owner == null || owner.lua == null || owner != StateOf(l))
+            if (r.Disposed || r.state != StateOf(l))
                 l.PushNil();
             else
-                l.RawGetInteger(LuaRegistry.Index, reference);
+                l.RawGetInteger(LuaRegistry.Index, r.reference);
         }
 
         // Full userdata holding a handle; the same object gives the same userdata while that is alive.
