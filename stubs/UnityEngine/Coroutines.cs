@@ -81,7 +81,6 @@ namespace UnityEngine
         internal int doneAfterStep = -1;
 
         public bool isDone { get { return Engine.step > doneAfterStep; } }
-        public float progress { get { return isDone ? 1 : 0; } }
     }
 
     public class AssetBundleCreateRequest : AsyncOperation
