@@ -19,10 +19,16 @@ namespace UnityEngine
                 Console.WriteLine("packed " + args[1] + " version " + version);
                 return;
             }
-            Engine.Reset();
-            Engine.AppFolder = Path.TrimEndingDirectorySeparator(Path.GetFullPath(args[0]));
-            new GameObject("Main").AddComponent<ProjectManager>();
+            Start(args[0]);
             Engine.Run(args.Length > 1 ? int.Parse(args[1]) : 0);
+        }
+
+        // Puts one GameObject with ProjectManager in the first scene of the app folder.
+        public static void Start(string appFolder)
+        {
+            Engine.Reset();
+            Engine.AppFolder = Path.TrimEndingDirectorySeparator(Path.GetFullPath(appFolder));
+            new GameObject("Main").AddComponent<ProjectManager>();
         }
     }
 }

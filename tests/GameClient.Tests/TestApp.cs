@@ -36,10 +36,8 @@ public static class TestApp {
     }
 
     public static ProjectManager Start(string appDir) {
-        Engine.Reset();
         Engine.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
-        Engine.AppFolder = appDir;
-        new GameObject("Main").AddComponent<ProjectManager>();
+        Player.Start(appDir);
         return ProjectManager.Instance;
     }
 
