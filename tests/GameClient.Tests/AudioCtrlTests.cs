@@ -6,11 +6,7 @@ using Xunit;
 public class AudioCtrlTests {
     // After the start, the Lua state LuaManager owns holds the audio control as `ctrl`.
     static TMGAudioCtrl StartWithCtrl(out LuaState lua) {
-        string app = TestApp.NewDir();
-        TestApp.Pack(app);
-        TestApp.Start(app);
-        Assert.True(TestApp.RunUntilInitOK());
-        lua = LuaHelper.GetLuaManager().lua;
+        lua = TestApp.StartSample();
         TMGAudioCtrl ctrl = new TMGAudioCtrl();
         lua["ctrl"] = ctrl;
         return ctrl;

@@ -13,11 +13,7 @@ public class DelegateFactoryTests {
     static object pushed;
 
     static LuaState StartLua() {
-        string app = TestApp.NewDir();
-        TestApp.Pack(app);
-        TestApp.Start(app);
-        Assert.True(TestApp.RunUntilInitOK());
-        LuaState lua = LuaHelper.GetLuaManager().lua;
+        LuaState lua = TestApp.StartSample();
         lua.DoString("function rec(...) args = table.pack(...) return ret end me = {}");
         return lua;
     }

@@ -7,17 +7,9 @@ using LuaInterface;
 using Xunit;
 
 public class ShareTests {
-    static void StartApp() {
-        string app = TestApp.NewDir();
-        TestApp.Pack(app);
-        TestApp.Start(app);
-        Assert.True(TestApp.RunUntilInitOK());
-    }
-
     // Starts the player; Lua's onShare keeps each result in `results`.
     static ShareManager StartWithLuaHandler() {
-        StartApp();
-        LuaState lua = LuaHelper.GetLuaManager().lua;
+        LuaState lua = TestApp.StartSample();
         lua.DoString("results = {} function onShare(id, state, platform, data) results[#results + 1] = {id, state, platform, data} end");
         ShareManager share = ProjectManager.Instance.GetComponent<ShareManager>();
         share.AddShareHandle(lua.GetFunction("onShare"));
@@ -68,7 +60,7 @@ public class ShareTests {
 
     [Fact]
     public void LuaReadsPlatformTypesByNameAndFromNumbers() {
-        StartApp();
+        TestApp.StartSample();
         object[] r = LuaHelper.GetLuaManager().lua.DoString(@"local P = cn.sharesdk.unity3d.PlatformType
             return P.QQPlatform == P.QQ, P.IntToEnum(24) == P.QQ, P.MeiPai, P.YixinPlatform, P.KakaoPlatform, P.EvernoteInternational, P.WechatPlatform");
         Assert.Equal(new object[] { true, true, PlatformType.MeiPai, PlatformType.YiXinSession, PlatformType.KakaoTalk, PlatformType.Evernote, PlatformType.WeChat }, r);

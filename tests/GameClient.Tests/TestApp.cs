@@ -5,6 +5,7 @@ using System.Net;
 using System.Text.Json.Nodes;
 using System.Threading;
 using LuaFramework;
+using LuaInterface;
 using UnityEngine;
 using Xunit;
 
@@ -39,6 +40,15 @@ public static class TestApp {
         Engine.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         Player.Start(appDir);
         return ProjectManager.Instance;
+    }
+
+    // Packs the sample into a new app folder and runs it until Game.OnInitOK; gives LuaManager's Lua state.
+    public static LuaState StartSample() {
+        string app = NewDir();
+        Pack(app);
+        Start(app);
+        Assert.True(RunUntilInitOK());
+        return LuaHelper.GetLuaManager().lua;
     }
 
     public static string DataPath(string appDir, string file) {
