@@ -41,13 +41,12 @@ public static class Packer {
 
         string contentDir = Path.Combine(appDir, "StreamingAssets");
         string serverDir = Path.Combine(appDir, "Server", version);
-        Directory.CreateDirectory(contentDir);
-        File.WriteAllText(Path.Combine(contentDir, "settings.json"), settingsJson);
         foreach (string dir in new string[] { contentDir, serverDir }) {
             Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, "files.txt"), filesText.ToString());
             File.WriteAllText(Path.Combine(dir, "VersionCode.txt"), version);
         }
+        File.WriteAllText(Path.Combine(contentDir, "settings.json"), settingsJson);
         foreach (var file in files) {
             byte[] data = (byte[])file.Value.Clone();
             for (int i = 0; i < data.Length; i++) {
