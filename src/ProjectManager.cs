@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
@@ -10,10 +11,12 @@ public class ProjectManager : MonoBehaviour {
     public List<JSONNode> m_ServerInfoList = new List<JSONNode>();
     public PlatformBridgeManager m_PlatformBridgeManager = new PlatformBridgeManager();
     JSONNode m_Settings;
+    JSONNode m_ServerConfig;
 
     void Awake() {
         Instance = this;
         m_Settings = JSONNode.Parse(File.ReadAllText(Application.streamingAssetsPath + "/settings.json"));
+        m_ServerConfig = m_Settings["ServerConfig"];
         JSONNode serverList = m_Settings["ServerList"];
         if (serverList != null) {
             for (int i = 0; i < serverList.Count; i++) {
@@ -28,7 +31,13 @@ public class ProjectManager : MonoBehaviour {
         gameObject.AddComponent<GameManager>();
     }
 
-    void Start() {
+    // The update server's ServerConfig.json replaces the packaged server config when it answers.
+    IEnumerator Start() {
+        WWW www = new WWW(GetWebUrl() + "ServerConfig.json");
+        yield return www;
+        if (www.error == null) {
+            m_ServerConfig = JSONNode.Parse(www.text);
+        }
         GetComponent<GameManager>().CheckExtractResource();
     }
 
@@ -50,7 +59,7 @@ public class ProjectManager : MonoBehaviour {
     }
 
     public string GetServerConfig(string key) {
-        return GetString(m_Settings["ServerConfig"], key);
+        return GetString(m_ServerConfig, key);
     }
 
     public string GetServerData(int index, string key) {

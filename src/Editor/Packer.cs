@@ -1,16 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.Json.Nodes;
 using LuaFramework;
-using LitJson;
 
 public static class Packer {
     public static string Pack(string appDir, string luaDir, string settingsJson, IDictionary<string, IDictionary<string, byte[]>> bundles = null, IDictionary<string, string[]> dependencies = null) {
-        string version = JSONNode.Parse(settingsJson)["ServerConfig"]["ResUpdateVersion"].Value;
+        JsonNode settings = JsonNode.Parse(settingsJson);
+        string version = (string)settings["ServerConfig"]["ResUpdateVersion"];
+        bool compressed = (bool)settings["IsUncompress"];
 
         Dictionary<string, byte[]> luaFiles = new Dictionary<string, byte[]>();
         foreach (string path in Directory.GetFiles(luaDir, "*.lua")) {
@@ -43,21 +46,40 @@ public static class Packer {
         string serverDir = Path.Combine(appDir, "Server", version);
         foreach (string dir in new string[] { contentDir, serverDir }) {
             Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "files.txt"), filesText.ToString());
             File.WriteAllText(Path.Combine(dir, "VersionCode.txt"), version);
         }
+        File.WriteAllText(Path.Combine(serverDir, "files.txt"), filesText.ToString());
+        File.WriteAllText(Path.Combine(appDir, "Server", "ServerConfig.json"), settings["ServerConfig"].ToJsonString());
         File.WriteAllText(Path.Combine(contentDir, "settings.json"), settingsJson);
         foreach (var file in files) {
-            byte[] data = (byte[])file.Value.Clone();
-            for (int i = 0; i < data.Length; i++) {
-                data[i] = (byte)(data[i] ^ AppConst.XORKey[i % AppConst.XORKey.Length]);
-            }
-            File.WriteAllBytes(Path.Combine(contentDir, Util.md5(file.Key + AppConst.XORKey)), data);
             string serverFile = Path.Combine(serverDir, file.Key);
             Directory.CreateDirectory(Path.GetDirectoryName(serverFile));
             File.WriteAllBytes(serverFile, file.Value);
         }
+        if (compressed) {
+            // res1.data: a 7z of the server tree, XORed.
+            string archive = Path.Combine(appDir, "res1.7z");
+            File.Delete(archive);
+            Process p = Process.Start(new ProcessStartInfo("7z", new[] { "a", "-t7z", archive, "." }) { WorkingDirectory = serverDir, RedirectStandardOutput = true });
+            p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            File.WriteAllBytes(Path.Combine(contentDir, "res1.data"), Xor(File.ReadAllBytes(archive)));
+            File.Delete(archive);
+        } else {
+            File.WriteAllText(Path.Combine(contentDir, "files.txt"), filesText.ToString());
+            foreach (var file in files) {
+                File.WriteAllBytes(Path.Combine(contentDir, Util.md5(file.Key + AppConst.XORKey)), Xor(file.Value));
+            }
+        }
         return version;
+    }
+
+    static byte[] Xor(byte[] source) {
+        byte[] data = (byte[])source.Clone();
+        for (int i = 0; i < data.Length; i++) {
+            data[i] = (byte)(data[i] ^ AppConst.XORKey[i % AppConst.XORKey.Length]);
+        }
+        return data;
     }
 
     static byte[] Zip(IDictionary<string, byte[]> assets) {

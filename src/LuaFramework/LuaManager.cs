@@ -1,3 +1,4 @@
+using System.IO;
 using UnityEngine;
 using LuaInterface;
 
@@ -15,6 +16,14 @@ namespace LuaFramework {
 
         public override void LaunchInitialize() {
             AssetBundle bundle = AssetBundle.LoadFromFile(Util.DataPath + "lua/lua.unity3d");
+            if (bundle == null) {
+                // The package's copy, as ResourceManager falls back to it.
+                byte[] data = File.ReadAllBytes(Application.streamingAssetsPath + "/" + Util.md5("lua/lua.unity3d" + AppConst.XORKey));
+                for (int i = 0; i < data.Length; i++) {
+                    data[i] = (byte)(data[i] ^ AppConst.XORKey[i % AppConst.XORKey.Length]);
+                }
+                bundle = AssetBundle.LoadFromMemoryAsync(data).assetBundle;
+            }
             TextAsset game = (TextAsset)bundle.LoadAsset("Game.lua", typeof(TextAsset));
             lua.DoString(game.text, "Game.lua");
             bundle.Unload(true);

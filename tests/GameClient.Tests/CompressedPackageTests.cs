@@ -1,6 +1,7 @@
+using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text.Json.Nodes;
 using LuaFramework;
 using LuaFramework.Common;
@@ -8,9 +9,7 @@ using UnityEngine;
 using Xunit;
 
 public class CompressedPackageTests {
-    // Packs with the uncompress flag on; StreamingAssets then ships the settings, VersionCode.txt and
-    // res1.data: a 7z of the server tree (made with p7zip's `7z`), XORed with AppConst.XORKey.
-    static byte[] PackCompressed(string app, string version, string url, IDictionary<string, IDictionary<string, byte[]>> bundles = null) {
+    static void PackCompressed(string app, string version, string url, IDictionary<string, IDictionary<string, byte[]>> bundles = null) {
         JsonObject settings = TestApp.Settings();
         settings["WebUrl"] = url;
         settings["IpUrl"] = url;
@@ -18,20 +17,6 @@ public class CompressedPackageTests {
         settings["ServerConfig"]["IsOpenFileWatch"] = "1";
         settings["ServerConfig"]["ResUpdateVersion"] = version;
         TestApp.Pack(app, settings, bundles);
-        string content = Path.Combine(app, "StreamingAssets");
-        foreach (string file in Directory.GetFiles(content))
-            if (!file.EndsWith("settings.json") && !file.EndsWith("VersionCode.txt"))
-                File.Delete(file);
-        string archive = Path.Combine(app, "res" + version + ".7z");
-        Process p = Process.Start(new ProcessStartInfo("7z", new[] { "a", "-t7z", archive, "." }) { WorkingDirectory = Path.Combine(app, "Server", version), RedirectStandardOutput = true });
-        p.StandardOutput.ReadToEnd();
-        p.WaitForExit();
-        Assert.Equal(0, p.ExitCode);
-        byte[] data = File.ReadAllBytes(archive);
-        for (int i = 0; i < data.Length; i++)
-            data[i] ^= (byte)AppConst.XORKey[i % AppConst.XORKey.Length];
-        File.WriteAllBytes(Path.Combine(content, "res1.data"), data);
-        return data;
     }
 
     [Fact]
@@ -48,6 +33,7 @@ public class CompressedPackageTests {
             bundles["ui/b" + i + ".unity3d"] = new Dictionary<string, byte[]> { { "a", bytes } };
         }
         PackCompressed(app, "1.0.9", server.Url, bundles);
+        Assert.Equal(new[] { "VersionCode.txt", "res1.data", "settings.json" }, Directory.GetFiles(Path.Combine(app, "StreamingAssets")).Select(Path.GetFileName).Order(StringComparer.Ordinal));
         TestApp.Start(app);
         float progress = 0;
         Assert.True(Engine.RunUntil(() => {
@@ -72,21 +58,21 @@ public class CompressedPackageTests {
         Assert.True(TestApp.RunUntilInitOK());
         Assert.True(File.Exists(TestApp.DataPath(app, "ui/new.unity3d")));
         Assert.Equal("1.0.10", File.ReadAllText(TestApp.DataPath(app, "VersionCode.txt")));
-        Assert.Empty(server.Requests);
+        Assert.Equal(new[] { "/ServerConfig.json", "/ServerConfig.json" }, server.Requests);
         ProjectManager.Instance.GetComponent<GameManager>().StopAssetBundlesWatch();
     }
 
     [Fact]
     public void DamagedArchiveShowsTheUnpackTooltip() {
         string app = TestApp.NewDir();
-        byte[] data = PackCompressed(app, "1.0.0", TestApp.Settings()["WebUrl"].ToString());
-        data[40] ^= 0xFF;
-        File.WriteAllBytes(Path.Combine(app, "StreamingAssets", "res1.data"), data);
+        PackCompressed(app, "1.0.0", TestApp.Settings()["WebUrl"].ToString());
+        string res = Path.Combine(app, "StreamingAssets", "res1.data");
+        File.WriteAllBytes(res, File.ReadAllBytes(res)[..100]);
         TestApp.Start(app);
         Assert.True(TestApp.RunUntilTooltip());
         ProjectManager pm = ProjectManager.Instance;
         Assert.Equal(pm.GetLanguageString(37), UpdateView.Instance.TooltipTitle);
-        // 1: Un7zip's data error, as SharpCompress fails on the damaged stream.
+        // 1: Un7zip's data error, as SharpCompress fails on the cut archive.
         Assert.Equal(string.Format(pm.GetLanguageString(43), Util.DataPath + "res1.data", 1), UpdateView.Instance.TooltipContent);
         Assert.Equal(pm.GetLanguageString(31), UpdateView.Instance.TooltipButton);
         Assert.False(TestApp.InitOK());

@@ -16,18 +16,19 @@ public class HotUpdateTests {
         return bundles;
     }
 
-    // Packs 1.0.0 (ui/a) into <dir>/app and 1.0.1 (ui/a changed, ui/b added, plus the extra bundles) into
-    // <dir>/Server/1.0.1/; the app's settings then ask for 1.0.1 from url.
-    static string Setup(string dir, string url, Action<JsonObject> edit = null, params string[] extra) {
+    // Packs 1.0.0 (ui/a) into <dir>/app, its URLs at url (backup url + "bak/"), and 1.0.1 (ui/a changed,
+    // ui/b added, plus the extra bundles) into <dir>/Server/, whose ServerConfig.json, changed by edit,
+    // asks for 1.0.1.
+    static string Setup(string dir, string url, Action<JsonNode> edit = null, params string[] extra) {
         string app = Path.Combine(dir, "app");
-        TestApp.Pack(app, null, Bundles("ui/a.unity3d", "old"));
         JsonObject settings = TestApp.Settings();
-        settings["ServerConfig"]["ResUpdateVersion"] = "1.0.1";
-        TestApp.Pack(dir, settings, Bundles(new[] { "ui/a.unity3d", "new", "ui/b.unity3d", "added" }.Concat(extra).ToArray()));
         settings["WebUrl"] = url;
         settings["IpUrl"] = url;
-        edit?.Invoke(settings);
-        File.WriteAllText(Path.Combine(app, "StreamingAssets/settings.json"), settings.ToJsonString());
+        settings["WebUrlBak"] = url + "bak/";
+        TestApp.Pack(app, settings, Bundles("ui/a.unity3d", "old"));
+        settings["ServerConfig"]["ResUpdateVersion"] = "1.0.1";
+        edit?.Invoke(settings["ServerConfig"]);
+        TestApp.Pack(dir, settings, Bundles(new[] { "ui/a.unity3d", "new", "ui/b.unity3d", "added" }.Concat(extra).ToArray()));
         return app;
     }
 
@@ -77,10 +78,7 @@ public class HotUpdateTests {
         string dir = TestApp.NewDir();
         string root = Path.Combine(dir, "Server");
         using FileServer server = new FileServer(root);
-        string app = Setup(dir, server.Url, s => {
-            s["WebUrlBak"] = server.Url + "bak/";
-            s["ServerConfig"]["PreLuaName"] = "pre.lua";
-        }, "ui/c.unity3d", "fixed later");
+        string app = Setup(dir, server.Url, c => c["PreLuaName"] = "pre.lua", "ui/c.unity3d", "fixed later");
         // The pre-update Lua text notes whether Game.OnInitOK has yet to run.
         File.WriteAllText(Path.Combine(root, "pre.lua"), "PreRanFirst = Game.flags.isHotfix == nil");
         // ui/b's md5 is wrong, ui/c is served short until fixed, and "../x" leads outside DataPath.
@@ -105,31 +103,43 @@ public class HotUpdateTests {
     }
 
     [Fact]
+    public void PackagedServerConfigStandsWithoutTheServers() {
+        string dir = TestApp.NewDir();
+        using FileServer server = new FileServer(Path.Combine(dir, "Server"));
+        string app = Setup(dir, server.Url);
+        File.Delete(Path.Combine(dir, "Server/ServerConfig.json"));
+        TestApp.Start(app);
+        Assert.True(TestApp.RunUntilInitOK());
+        Assert.Equal("1.0.0", UpdateView.Instance.ResVersion);
+        Assert.Equal(new[] { "/ServerConfig.json" }, server.Requests);
+    }
+
+    [Fact]
     public void TooltipsAndTheirButtons() {
+        string dir = TestApp.NewDir();
+        using FileServer server = new FileServer(Path.Combine(dir, "Server"));
         // NeedUpdateApp: the button opens the app's download page and quits.
-        string url;
-        using (FileServer closed = new FileServer(TestApp.NewDir()))
-            url = closed.Url;
-        TestApp.Start(Setup(TestApp.NewDir(), url, s => s["ServerConfig"]["NeedUpdateApp"] = "1"));
+        TestApp.Start(Setup(dir, server.Url, c => c["NeedUpdateApp"] = "1"));
         AssertTooltip(29, 30, 7);
         UpdateView.Instance.ClickTooltipButton();
         Assert.True(TestApp.Logged("OpenURL: " + ProjectManager.Instance.GetServerConfig("AppDownLoadUrl")));
         Assert.True(Engine.IsQuit);
 
-        // An unreachable server: after the tries, the button tries again.
-        string dir = TestApp.NewDir();
-        TestApp.Start(Setup(dir, url));
+        // The version's files missing on the server: after the tries, the button tries again.
+        dir = TestApp.NewDir();
+        using FileServer server2 = new FileServer(Path.Combine(dir, "Server"));
+        TestApp.Start(Setup(dir, server2.Url));
+        string version = Path.Combine(dir, "Server/1.0.1");
+        Directory.Move(version, version + "-later");
         AssertTooltip(25, 26, 27);
-        using (FileServer server = new FileServer(Path.Combine(dir, "Server"))) {
-            Assert.Equal(url, server.Url);
-            UpdateView.Instance.ClickTooltipButton();
-            Assert.True(TestApp.RunUntilInitOK());
-        }
+        Directory.Move(version + "-later", version);
+        UpdateView.Instance.ClickTooltipButton();
+        Assert.True(TestApp.RunUntilInitOK());
 
         // Assembly-CSharp.dll among the downloads: the button restarts the app.
         dir = TestApp.NewDir();
-        using (FileServer server = new FileServer(Path.Combine(dir, "Server"))) {
-            string app = Setup(dir, server.Url, null, "Assembly-CSharp.dll", "code");
+        using (FileServer server3 = new FileServer(Path.Combine(dir, "Server"))) {
+            string app = Setup(dir, server3.Url, null, "Assembly-CSharp.dll", "code");
             TestApp.Start(app);
             AssertTooltip(53, 51, 52);
             Assert.False(TestApp.InitOK());

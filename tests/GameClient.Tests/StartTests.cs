@@ -35,6 +35,19 @@ public class StartTests {
         Assert.Equal(new object[] { true, false, true }, new[] { flags["isHotfix"], flags["isWrapp"], flags["isGcOpitmize"] });
     }
 
+    // A small package copies no Lua: the launch reads the package's copy.
+    [Fact]
+    public void SmallPackageLaunchesThePackagedLua() {
+        string app = TestApp.NewDir();
+        JsonObject settings = TestApp.Settings();
+        settings["ServerConfig"]["IsSmallOfficial"] = "1";
+        TestApp.Pack(app, settings);
+        TestApp.Start(app);
+        Assert.True(TestApp.RunUntilInitOK());
+        Assert.True(File.Exists(TestApp.DataPath(app, "files.txt")));
+        Assert.False(File.Exists(TestApp.DataPath(app, "lua/lua.unity3d")));
+    }
+
     // The second start finds VersionCode.txt and copies nothing (the packaged lua is gone);
     // without network it shows a tooltip whose button checks again.
     [Fact]
