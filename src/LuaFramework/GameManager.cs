@@ -240,7 +240,7 @@ namespace LuaFramework {
         }
 
         private void downloadClient_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e) {
-            bytesReceived += e.BytesReceived;
+            bytesReceived = e.BytesReceived;
             float percentage = (float)bytesReceived / (float)e.TotalBytesToReceive;
             progressPercentage = percentage;
         }
@@ -265,7 +265,7 @@ namespace LuaFramework {
                 string downUrl = url + name;
                 if (isPreferenceIp)
                     downUrl = ipUrl + name;
-                if (tryNum % 6 == 0) {
+                if (tryNum > 0 && tryNum % 6 == 0) {
                     downUrl = downUrl.Contains(url) ? (ipUrl + name) : url + name;
                 }
                 downloadClient.CancelAsync();
@@ -558,7 +558,7 @@ namespace LuaFramework {
                 FileTool.deleteFile(outfile);
                 WWW www = new WWW(infile);
                 while (!www.isDone) {
-                    UpdateView.Instance.UpdateContentAndProgress(title, i + www.progress / copyNum);
+                    UpdateView.Instance.UpdateContentAndProgress(title, (i + www.progress) / copyNum);
                     yield return new WaitForEndOfFrame();
                 }
                 yield return www;
@@ -986,7 +986,7 @@ namespace LuaFramework {
             if (!File.Exists(path)) {
                 return;
             }
-            string fs = File.ReadAllText(path);
+            HashSet<string> fs = new HashSet<string>(File.ReadAllLines(path));
 
             StreamWriter sw = File.AppendText(path);
             foreach (var item in downList) {

@@ -278,6 +278,8 @@ namespace LuaFramework
                             action = null, LuaFunction func = null) where T: UnityEngine.Object
         {
             abName = GetRealAssetPath(abName);
+            if (abName == null)
+                return;
 
             LoadAssetRequest request = new LoadAssetRequest();
             request.assetType = typeof(T);
@@ -336,8 +338,8 @@ namespace LuaFramework
             {
                 for (int i = 0; i < dependencies.Length; i++)
                 {
-                    // Drops the placeholder entries added for dependencies, so the pending-load
-                    // guard in UnloadAssetBundle no longer blocks them.
+                    // Drops any entry still pending for a dependency, so the pending-load guard in
+                    // UnloadAssetBundle no longer blocks it.
                     m_LoadRequests.Remove(dependencies[i]);
                 }
             }
@@ -434,9 +436,10 @@ namespace LuaFramework
                     {
                         string depName = dependencies[i];
                         AssetBundleInfo bundleInfo = null;
-                        // Three cases: already loaded (count it), not yet requested (reserve the
-                        // name with an empty request and load it now), or being loaded by another
-                        // coroutine (wait each frame until it is registered).
+                        // Three cases, each counting the dependency once for this bundle: already
+                        // loaded, not yet requested (reserve the name with an empty request while it
+                        // loads, then serve the requests that joined it), or being loaded by another
+                        // coroutine (wait each frame until it is registered or its load has ended).
                         if (m_LoadedAssetBundles.TryGetValue(depName, out bundleInfo))
                         {
                             bundleInfo.m_ReferencedCount++;
@@ -449,13 +452,22 @@ namespace LuaFramework
                             requests.Add(request);
                             m_LoadRequests.Add(depName, requests);
                             yield return StartCoroutine(OnLoadAssetBundle(depName,Util.DataPath, type,true));
+                            requests.Remove(request);
+                            if (requests.Count > 0)
+                                StartCoroutine(OnLoadAsset<UnityEngine.Object>(depName));
+                            else
+                                m_LoadRequests.Remove(depName);
+                            if (m_LoadedAssetBundles.TryGetValue(depName, out bundleInfo))
+                                bundleInfo.m_ReferencedCount++;
                         }
                         else
                         {
-                            while (!m_LoadedAssetBundles.ContainsKey(depName))
+                            while (m_LoadRequests.ContainsKey(depName) && !m_LoadedAssetBundles.ContainsKey(depName))
                             {
                                 yield return new WaitForEndOfFrame();
                             }
+                            if (m_LoadedAssetBundles.TryGetValue(depName, out bundleInfo))
+                                bundleInfo.m_ReferencedCount++;
                         }
                     }
                 }
@@ -556,15 +568,9 @@ namespace LuaFramework
         /// </summary>
         public void UnloadAssetBundle(string abName, bool unloadAllResource = false)
         {
-            // This check uses the name as passed, before GetRealAssetPath resolves it.
-            if (m_LoadRequests.ContainsKey(abName))
-                return;// 如果是在加载的状态则不会卸载
-
             abName = GetRealAssetPath(abName);
-
-            // Dependencies are released first. Their entry is then removed, so calling this again
-            // does not count them down a second time.
-            UnloadDependencies(abName, unloadAllResource);
+            if (abName == null || m_LoadRequests.ContainsKey(abName))
+                return;// 如果是在加载的状态则不会卸载
 
             if (m_LoadedAssetBundles.ContainsKey(abName))
             {
@@ -574,6 +580,9 @@ namespace LuaFramework
                 // destroyed only when unloadAllResource is true.
                 if (bundleInfo.m_ReferencedCount <= 0)
                 {
+                    // Dependencies are released first. Their entry is then removed, so calling
+                    // this again does not count them down a second time.
+                    UnloadDependencies(abName, unloadAllResource);
                     bundleInfo.m_AssetBundle.Unload(unloadAllResource);//卸载assetbundle压缩包
                     m_LoadedAssetBundles.Remove(abName);
                 }
@@ -608,10 +617,9 @@ namespace LuaFramework
         /// </summary>
         public void UnloadAssetBundleForcely(string abName, bool unloadAllResource = false)
         {
-            if (m_LoadRequests.ContainsKey(abName))
-                return;// 如果是在加载的状态则不会卸载
-
             abName = GetRealAssetPath(abName);
+            if (abName == null || m_LoadRequests.ContainsKey(abName))
+                return;// 如果是在加载的状态则不会卸载
 
             UnloadDependenciesForcely(abName, unloadAllResource);
             if (m_LoadedAssetBundles.ContainsKey(abName))
@@ -685,6 +693,7 @@ namespace LuaFramework
 
                 }
             }
+            www.Dispose();
         }
         public void GetUrlJsonData(string _url , string JsonName , LuaFunction luaFunction)
         {
@@ -709,6 +718,7 @@ namespace LuaFramework
                         luafun.Call(data);
 
             }
+            www.Dispose();
         }
     }
 }

@@ -10,17 +10,24 @@ using Xunit;
 public class ResourceManagerTests {
     static byte[] B = { 1 };
 
-    // Packs ui/main and ui/icons (both on common/shared) and scenes/login, then runs the start.
+    // Packs ui/main and ui/icons (both on common/shared, which is on common/base), ui/shop and ui/bag
+    // (both on common/missing, which is not packed) and scenes/login, then runs the start.
     static string StartWithBundles() {
         string app = TestApp.NewDir();
         TestApp.Pack(app, null, new Dictionary<string, IDictionary<string, byte[]>> {
             { "ui/main.unity3d", new Dictionary<string, byte[]> { { "Panel", B }, { "Button", B } } },
             { "ui/icons.unity3d", new Dictionary<string, byte[]> { { "Icon", B } } },
             { "common/shared.unity3d", new Dictionary<string, byte[]> { { "Font", B } } },
+            { "common/base.unity3d", new Dictionary<string, byte[]> { { "Style", B } } },
+            { "ui/shop.unity3d", new Dictionary<string, byte[]> { { "Shop", B } } },
+            { "ui/bag.unity3d", new Dictionary<string, byte[]> { { "Bag", B } } },
             { "scenes/login.unity3d", new Dictionary<string, byte[]> { { "Login", B } } },
         }, new Dictionary<string, string[]> {
             { "ui/main.unity3d", new[] { "common/shared.unity3d" } },
             { "ui/icons.unity3d", new[] { "common/shared.unity3d" } },
+            { "common/shared.unity3d", new[] { "common/base.unity3d" } },
+            { "ui/shop.unity3d", new[] { "common/missing.unity3d" } },
+            { "ui/bag.unity3d", new[] { "common/missing.unity3d" } },
         });
         TestApp.Start(app);
         Assert.True(TestApp.RunUntilInitOK());
@@ -45,29 +52,40 @@ public class ResourceManagerTests {
     public void LoadsFromCSharpAndLuaWithTheSharedDependencyThenUnloadsStepByStep() {
         string app = StartWithBundles();
         ResourceManager rm = LuaHelper.GetResManager();
-        UnityEngine.Object[] fromCs = null;
+        UnityEngine.Object[] fromCs = null, font = null, style = null;
         LuaFunction onMain = LuaKeeper("main"), onIcons = LuaKeeper("icons");
         rm.LoadPrefab("main", new[] { "Button", "Nope", "Panel" }, objs => fromCs = objs);
         rm.LoadPrefab("Main", new[] { "Panel" }, onMain); // joins the load under way
-        Assert.True(Engine.RunUntil(() => Kept("main") != null));
+        rm.LoadPrefab("shared", new[] { "Font" }, objs => font = objs); // joins shared's load for main
+        rm.LoadSpritesAsync("icons/Icon.png", "", onIcons); // waits for shared's load
+        Assert.True(Engine.RunUntil(() => Kept("main") != null && Kept("icons") != null && font != null, 5));
         Assert.Equal(new[] { "Button", null, "Panel" }, fromCs.Select(o => o?.name));
         Assert.Equal("Panel", Assert.IsType<GameObject>(Assert.Single((UnityEngine.Object[])Kept("main"))).name);
         Assert.Throws<LuaException>(() => onMain.Call());
+        Assert.IsType<Sprite>(((UnityEngine.Object[])Kept("icons"))[0]);
         Assert.Equal(2, Loaded()["ui/main.unity3d"].m_ReferencedCount);
-        Assert.Equal(0, Loaded()["common/shared.unity3d"].m_ReferencedCount);
+        Assert.Equal(3, Loaded()["common/shared.unity3d"].m_ReferencedCount);
         // Read from StreamingAssets: the first run copies only the Lua bundle.
         Assert.False(File.Exists(TestApp.DataPath(app, "ui/main.unity3d")));
 
-        rm.LoadSpritesAsync("icons/Icon.png", "", onIcons);
-        Assert.True(Engine.RunUntil(() => Kept("icons") != null));
-        Assert.IsType<Sprite>(((UnityEngine.Object[])Kept("icons"))[0]);
-        Assert.Equal(1, Loaded()["common/shared.unity3d"].m_ReferencedCount);
+        rm.LoadPrefab("base", new[] { "Style" }, objs => style = objs);
+        Assert.True(Engine.RunUntil(() => style != null, 5));
+        Assert.Equal(2, Loaded()["common/base.unity3d"].m_ReferencedCount);
 
         rm.UnloadAssetBundle("main");
-        Assert.False(Loaded().ContainsKey("common/shared.unity3d"));
         Assert.Equal(1, Loaded()["ui/main.unity3d"].m_ReferencedCount);
-        rm.UnloadAssetBundleForcely("main");
+        Assert.Equal(3, Loaded()["common/shared.unity3d"].m_ReferencedCount);
+        rm.UnloadAssetBundle("main");
+        Assert.False(Loaded().ContainsKey("ui/main.unity3d"));
+        Assert.Equal(2, Loaded()["common/shared.unity3d"].m_ReferencedCount);
+        rm.UnloadAssetBundleForcely("shared");
         Assert.Equal(new[] { "ui/icons.unity3d" }, Loaded().Keys);
+
+        // A dependency that fails to load leaves no pending entry that the next bundle on it waits for.
+        rm.LoadPrefab("shop", new[] { "Shop" }, objs => { });
+        Assert.True(Engine.RunUntil(() => TestApp.Logged("OnLoadAsset--->>>ui/shop.unity3d"), 5));
+        rm.LoadPrefab("bag", new[] { "Bag" }, objs => { });
+        Assert.True(Engine.RunUntil(() => TestApp.Logged("OnLoadAsset--->>>ui/bag.unity3d"), 5));
         rm.UnloadAllAssetBundles();
         Assert.Empty(Loaded());
         Assert.Null(typeof(ResourceManager).GetField("m_AssetBundleManifestInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rm));
