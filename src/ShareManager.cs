@@ -18,11 +18,11 @@ public class ShareManager : Manager
     {
         ssdk.SetPlatformConfig(configInfo);
     }
-    public void AddShareHandle(LuaFunction lunc)
+    public void AddShareHandle(LuaFunction luaFunc)
     {
         // Replaces any earlier handler; only the last Lua function passed here receives results.
         ssdk.shareHandler = (int reqID, ResponseState state, PlatformType type, Hashtable data) => {
-            lunc.Call(reqID , state , type , data);
+            luaFunc.Call(reqID , state , type , data);
         };
     }
     

@@ -57,7 +57,7 @@ namespace LuaFramework {
         private string GetClassName() {
             System.Random ran = new System.Random(Guid.NewGuid().GetHashCode());
             int RandKey = ran.Next(0, 10);
-            System.Type t = typen("CallAllCodeManager" + RandKey.ToString());
+            System.Type t = FindType("CallAllCodeManager" + RandKey.ToString());
             if (t != null)
             {
                 return "CallAllCodeManager" + RandKey.ToString();
@@ -70,7 +70,7 @@ namespace LuaFramework {
         {
             System.Random ran = new System.Random(Guid.NewGuid().GetHashCode());
             int RandKey = ran.Next(0, 20);
-            System.Type t = typen(classname);
+            System.Type t = FindType(classname);
             if (t == null)
             {
                 return null;
@@ -89,7 +89,7 @@ namespace LuaFramework {
         public void CallGarbageCode() {
 
         }
-        private System.Type typen(string typeName)
+        private System.Type FindType(string typeName)
         {
             System.Type type = null;
             System.Reflection.Assembly[] AssList = AppDomain.CurrentDomain.GetAssemblies();
@@ -102,13 +102,13 @@ namespace LuaFramework {
             }
             for (int i = 0; i < count; ++i)
             {
-                var name = AssList[i].GetTypes();
-                var lengh = name.Length;
-                for (int j = 0; j < lengh; ++j)
+                var types = AssList[i].GetTypes();
+                var length = types.Length;
+                for (int j = 0; j < length; ++j)
                 {
-                    if (name[j].Name.Equals(typeName))
+                    if (types[j].Name.Equals(typeName))
                     {
-                        return name[j];
+                        return types[j];
                     }
                 }
             }
@@ -943,21 +943,21 @@ namespace LuaFramework {
                     AsyncCompletedEventArgs e = (AsyncCompletedEventArgs)data.evParam[1];
                     if (needDownloadFiles.ContainsKey(downKey)) {
                         GameManager.DownLoadInfo info = needDownloadFiles[downKey];
-                        bool flag = true;
+                        bool isSuccess = true;
                         if (e.Error != null || e.Cancelled || info.RData.mSize != info.BytesReceived || info.BytesReceived != FileTool.getFileSize(info.FileName)) {
 
                             Debug.Log(string.Format("文件{0}载失败Error={1},Cancelled={2},正确的文件大小={3},实际接收的大小={4},保存的文件大小={5}", info.Url, e.Error == null ? "null" : e.Error.Message, e.Cancelled, info.RData.mSize, info.BytesReceived, FileTool.getFileSize(info.FileName)));
-                            flag = false;
+                            isSuccess = false;
                         } else {
                             if (isMatchMd5 && info.Md5MatchCount == 0) {
                                 string md5 = Util.md5file(info.FileName);
                                 if (md5 != string.Empty && !string.Equals(md5, info.RData.mMD5)) {
-                                    flag = false;
+                                    isSuccess = false;
                                     info.Md5MatchCount++;
                                 }
                             }
                         }
-                        if (!flag) {
+                        if (!isSuccess) {
                             Debug.Log("文件下载失败:" + info.Url);
                             info.ErrNum++;
                             FileTool.deleteFile(info.FileName);

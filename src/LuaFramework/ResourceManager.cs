@@ -48,16 +48,16 @@ namespace LuaFramework
                         m_LoadedAssetBundles.Clear();
                         m_LoadRequests.Clear();
                         m_AssetBundleManifest = objs[0] as AssetBundleManifest;
-                        string[] array = m_AssetBundleManifest.GetAllAssetBundles();
-                        for (int i = 0; i < array.Length; i++)
+                        string[] bundleNames = m_AssetBundleManifest.GetAllAssetBundles();
+                        for (int i = 0; i < bundleNames.Length; i++)
                         {
                             // Maps the file name after the last '/' to the full path, e.g.
                             // "ui/main.unity3d" -> key "main.unity3d". A name with no '/' gives
                             // -1, so Remove(0, 0) keeps it whole; a repeated short name keeps the
                             // last path.
-                            int index = array[i].LastIndexOf('/');
-                            string key = array[i].Remove(0, index + 1);
-                            m_AllManifestDict[key] = array[i];
+                            int index = bundleNames[i].LastIndexOf('/');
+                            string key = bundleNames[i].Remove(0, index + 1);
+                            m_AllManifestDict[key] = bundleNames[i];
                         }
                     }
                     if (initOK != null)
