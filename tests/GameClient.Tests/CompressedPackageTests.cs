@@ -69,12 +69,9 @@ public class CompressedPackageTests {
         string res = Path.Combine(app, "StreamingAssets", "res1.data");
         File.WriteAllBytes(res, File.ReadAllBytes(res)[..100]);
         TestApp.Start(app);
-        Assert.True(TestApp.RunUntilTooltip());
         ProjectManager pm = ProjectManager.Instance;
-        Assert.Equal(pm.GetLanguageString(37), UpdateView.Instance.TooltipTitle);
         // 1: Un7zip's data error, as SharpCompress fails on the cut archive.
-        Assert.Equal(string.Format(pm.GetLanguageString(43), Util.DataPath + "res1.data", 1), UpdateView.Instance.TooltipContent);
-        Assert.Equal(pm.GetLanguageString(31), UpdateView.Instance.TooltipButton);
+        TestApp.AssertTooltip(37, string.Format(pm.GetLanguageString(43), Util.DataPath + "res1.data", 1), 31);
         Assert.False(TestApp.InitOK());
         pm.GetComponent<GameManager>().StopAssetBundlesWatch();
     }

@@ -42,10 +42,7 @@ public class HotUpdateTests {
     }
 
     static void AssertTooltip(int title, int content, int button) {
-        Assert.True(TestApp.RunUntilTooltip());
-        ProjectManager pm = ProjectManager.Instance;
-        Assert.Equal(new[] { pm.GetLanguageString(title), pm.GetLanguageString(content), pm.GetLanguageString(button) },
-            new[] { UpdateView.Instance.TooltipTitle, UpdateView.Instance.TooltipContent, UpdateView.Instance.TooltipButton });
+        TestApp.AssertTooltip(title, ProjectManager.Instance.GetLanguageString(content), button);
     }
 
     [Fact]

@@ -10,13 +10,6 @@ public class StartTests {
         return ProjectManager.Instance.GetLanguageString(id);
     }
 
-    static void AssertTooltip(int title, string content, int button) {
-        Assert.True(TestApp.RunUntilTooltip());
-        Assert.Equal(Lang(title), UpdateView.Instance.TooltipTitle);
-        Assert.Equal(content, UpdateView.Instance.TooltipContent);
-        Assert.Equal(Lang(button), UpdateView.Instance.TooltipButton);
-    }
-
     [Fact]
     public void FirstRunCopiesThePackageAndLaunchesLua() {
         string app = TestApp.NewDir();
@@ -59,9 +52,9 @@ public class StartTests {
         File.Delete(Path.Combine(app, "StreamingAssets", Util.md5("lua/lua.unity3d" + AppConst.XORKey)));
         TestApp.Start(app);
         Engine.Reachability = NetworkReachability.NotReachable;
-        AssertTooltip(54, Lang(55), 27);
+        TestApp.AssertTooltip(54, Lang(55), 27);
         UpdateView.Instance.ClickTooltipButton();
-        AssertTooltip(54, Lang(55), 27);
+        TestApp.AssertTooltip(54, Lang(55), 27);
         Engine.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         UpdateView.Instance.ClickTooltipButton();
         Assert.True(TestApp.RunUntilInitOK());
@@ -75,7 +68,7 @@ public class StartTests {
         string packaged = Path.Combine(app, "StreamingAssets", Util.md5("lua/lua.unity3d.manifest" + AppConst.XORKey));
         File.Delete(packaged);
         TestApp.Start(app);
-        AssertTooltip(37, string.Format(Lang(40), "lua/lua.unity3d.manifest", "Couldn't open file " + packaged), 31);
+        TestApp.AssertTooltip(37, string.Format(Lang(40), "lua/lua.unity3d.manifest", "Couldn't open file " + packaged), 31);
         UpdateView.Instance.ClickTooltipButton();
         Assert.True(Engine.IsQuit);
     }

@@ -65,8 +65,13 @@ public static class TestApp {
         return Engine.RunUntil(InitOK, timeoutSeconds);
     }
 
-    public static bool RunUntilTooltip(double timeoutSeconds = 30) {
-        return Engine.RunUntil(() => UpdateView.Instance.TooltipShown, timeoutSeconds);
+    // Runs until a tooltip shows; title and button are language string ids.
+    public static void AssertTooltip(int title, string content, int button) {
+        Assert.True(Engine.RunUntil(() => UpdateView.Instance.TooltipShown, 30));
+        ProjectManager pm = ProjectManager.Instance;
+        Assert.Equal(pm.GetLanguageString(title), UpdateView.Instance.TooltipTitle);
+        Assert.Equal(content, UpdateView.Instance.TooltipContent);
+        Assert.Equal(pm.GetLanguageString(button), UpdateView.Instance.TooltipButton);
     }
 
     public static bool Logged(string part) {
