@@ -150,8 +150,7 @@ namespace LuaInterface
         {
             if (lua == null)
                 return;
-            KLua l = lua;
-            l.Close();
+            lua.Close();
             LuaRuntime.RemoveState(this);
             lua = null;
             L = IntPtr.Zero;

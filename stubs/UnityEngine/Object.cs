@@ -7,11 +7,6 @@ namespace UnityEngine
     {
         public string name { get; set; }
 
-        // No object is ever destroyed here, so Unity's null-aware equality is reference equality.
-        public static bool operator ==(Object x, Object y) { return ReferenceEquals(x, y); }
-        public static bool operator !=(Object x, Object y) { return !ReferenceEquals(x, y); }
-        public override bool Equals(object other) { return ReferenceEquals(this, other); }
-        public override int GetHashCode() { return base.GetHashCode(); }
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }
     }
 
